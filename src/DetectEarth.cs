@@ -15,7 +15,7 @@ public class DetectEarth : MonoBehaviour
 		Quaternion rot = Quaternion.Euler(0, 0, 90);
         bike.transform.rotation = rot;
         // The panel is shown two seconds later, while crashed is set at once.
-        Invoke("CallOverPannel", (float)2);
+        Invoke("CallOverPannel", 2);
 		bike.crashed = true;
 	}
 	public virtual void CallOverPannel()
