@@ -12,8 +12,7 @@ public class DetectEarth : MonoBehaviour
 		// Looks the bike up by object name each call, so the scene must hold an object named
 		// exactly "rigid_bike" with a bicycle_code component.
 		bicycle_code bike = (bicycle_code) GameObject.Find("rigid_bike").GetComponent("bicycle_code");
-		Quaternion rot = Quaternion.Euler(0, 0, 90);
-        bike.transform.rotation = rot;
+        bike.transform.rotation = Quaternion.Euler(0, 0, 90);
         // The panel is shown two seconds later, while crashed is set at once.
         Invoke("CallOverPannel", 2);
 		bike.crashed = true;
@@ -29,8 +28,7 @@ public class DetectEarth : MonoBehaviour
 		{
             Debug.Log("dsdsadsadsa");
             bicycle_code bike = (bicycle_code) otherObj.gameObject.GetComponent("bicycle_code");
-            Quaternion rot = Quaternion.Euler(0, 0, 90);
-            otherObj.transform.rotation = rot;
+            otherObj.transform.rotation = Quaternion.Euler(0, 0, 90);
             // Unlike CallOver, the panel appears immediately.
             GameOver.gameObject.SetActive(true);
 			bike.crashed = true;
